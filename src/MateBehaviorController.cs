@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class MateBehaviorController : MonoBehaviour
+{
+	public void EatFish(GameObject fish)
+	{
+		fish.SetActive(false);
+	}
+}
